@@ -2,7 +2,6 @@
 
 using Google.GData.Client;
 using Google.GData.Extensions;
-using Google.GData.AccessControl;
 
 #endregion
 namespace Google.GData.Documents {
