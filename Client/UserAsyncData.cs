@@ -81,7 +81,7 @@ namespace Google.GData.Client
         }
         #endregion
 
-        #region Bytesread accessor
+        #region BytesWritten accessor
         /// <summary>
         /// BytesWritten accessor
         /// </summary>
